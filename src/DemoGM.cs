@@ -26,7 +26,7 @@ public class DemoGM : SingletonMono<DemoGM>, IDemoGameGM, IGame {
     /// </summary>
     public bool StartGame(params object[] args) {
         publicSubscribeSystem.Publish("DemoGM.StartGame", args);
-        return curGame.StartGame(args) && curGame.StartGame(args);
+        return curGame.StartGame(args);
     }
     /// <summary>
     /// Win and Lose only publish and always return true, so DemoGame.Win and Lose return true.
@@ -48,7 +48,8 @@ public class DemoGM : SingletonMono<DemoGM>, IDemoGameGM, IGame {
     #region IGame
     public bool InitGame(params object[] args) {
         publicSubscribeSystem.Publish("DemoGM.InitGame", args);
-        return true;
+        curGame = GetComponent<DemoGame>();
+        return curGame.InitDatas(this, args);
     }
     #endregion
 

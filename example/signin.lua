@@ -1,0 +1,8 @@
+local s = CS.ShareUtils()
+s:InitShareSDK(2)
+s:Authorize()
+s:CancelAuthorize()
+print(CS.SendMsgServer())
+print(pcall(CS.ShareUtils, 1))
+print(pcall(CS.SendMsgServer, 1))
+print(pcall(s.Authorize))

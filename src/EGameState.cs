@@ -1,0 +1,6 @@
+public enum EGameState {
+    None,
+    Start,
+    Win,
+    Lose,
+}

@@ -1,0 +1,3 @@
+public interface IGame {
+    bool InitGame(params object[] args);
+}
