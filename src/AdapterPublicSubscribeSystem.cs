@@ -6,7 +6,7 @@ using System.Collections.Generic;
 public class AdapterPublicSubscribeSystem {
     private readonly Dictionary<(string, string), object> systems = new Dictionary<(string, string), object>();
 
-    public object Crteate(string kind) {
+    public object Create(string kind) {
         if(kind == "Lua") {
             return new LuaPublicSubscribeSystem();
         }

@@ -12,7 +12,7 @@ public class DemoGM : SingletonMono<DemoGM>, IDemoGameGM, IGame {
     /// </summary>
     private void Start()
     {
-        publicSubscribeSystem = Singleton<AdapterPublicSubscribeSystem>.Instance.Crteate("Lua") as LuaPublicSubscribeSystem;
+        publicSubscribeSystem = Singleton<AdapterPublicSubscribeSystem>.Instance.Create("Lua") as LuaPublicSubscribeSystem;
         // Registered under this GameObject's name with the Lua key.
         Singleton<AdapterPublicSubscribeSystem>.Instance.Add(name, publicSubscribeSystem, "Lua");
     }
